@@ -35,6 +35,12 @@ namespace InputObserver
 
             AssemblyCompanyAttribute companyAttributes = (AssemblyCompanyAttribute)myAssembly.GetCustomAttributes(typeof(AssemblyCompanyAttribute), false)[0];
             company_txt.Text = companyAttributes.Company.ToString();
+
+            AssemblyTitleAttribute titleAttributes = (AssemblyTitleAttribute)myAssembly.GetCustomAttributes(typeof(AssemblyTitleAttribute), false)[0];
+            assemblyTitle_txt.Text = titleAttributes.Title.ToString();
+
+            AssemblyDescriptionAttribute descriptionAttributes = (AssemblyDescriptionAttribute)myAssembly.GetCustomAttributes(typeof(AssemblyDescriptionAttribute), false)[0];
+            description_txt.Text = descriptionAttributes.Description.ToString();
         }
     }
 }
